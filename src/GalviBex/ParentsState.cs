@@ -1,0 +1,14 @@
+namespace GalviBex
+{
+    /// <summary>
+    /// Unknown is zero and is the default before loading begins.
+    /// </summary>
+    public enum ParentsState
+    {
+        Unknown,
+
+        Loading,
+        Complete,
+        Error
+    }
+}

@@ -1,0 +1,11 @@
+namespace IxneTro
+{
+    /// <summary>
+    /// Descending is zero and is the default order.
+    /// </summary>
+    public enum MeshLoadOperationSortOrder
+    {
+        Descending,
+        Ascending
+    }
+}

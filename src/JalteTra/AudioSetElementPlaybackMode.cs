@@ -1,0 +1,12 @@
+namespace JalteTra
+{
+    /// <summary>
+    /// PlayOnce is zero, so an unset mode plays once.
+    /// </summary>
+    public enum AudioSetElementPlaybackMode
+    {
+        PlayOnce,
+        Loop
+    }
+
+}

@@ -1,0 +1,11 @@
+namespace MelvoRo
+{
+    /// <summary>
+    /// Animator is zero and is the default edit mode.
+    /// </summary>
+    public enum MeshAnimatorMultiplexerEditMode
+    {
+        Animator,
+        Everything
+    }
+}

@@ -1,0 +1,10 @@
+namespace Town
+{
+    /// <summary>
+    /// Declares a single method and no data.
+    /// </summary>
+    public interface GetPropThing
+    {
+        void PropMethod();
+    }
+}

@@ -1,0 +1,13 @@
+namespace Town
+{
+    /// <summary>
+    /// LeftHand is zero and is the default position.
+    /// </summary>
+    public enum PropPosition
+    {
+        LeftHand,
+        RightHand,
+        Head,
+        Vehicle
+    }
+}

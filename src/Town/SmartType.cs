@@ -1,0 +1,11 @@
+namespace Town
+{
+    /// <summary>
+    /// Road is zero and is the default type.
+    /// </summary>
+    public enum SmartType
+    {
+        Road,
+        Water
+    }
+}
