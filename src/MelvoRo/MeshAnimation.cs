@@ -1,0 +1,9 @@
+namespace MelvoRo
+{
+    /// <summary>
+    /// The animation that an IMeshAnimatorSource exposes.
+    /// </summary>
+    public class MeshAnimation
+    {
+    }
+}
